@@ -2,6 +2,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using System.Windows.Forms;
+using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Charts.Model;
@@ -31,7 +32,7 @@ namespace DevExpress.XtraCharts.Designer.Native {
         /// Serialize the settings' contents in place, since the property only has a getter and the
         /// object is never replaced.
         /// </summary>
-        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Content)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemImageButtonEdit Properties { get { return base.Properties as RepositoryItemImageButtonEdit; } }
     }
 }
